@@ -1,0 +1,57 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// Keyed by JobUuid. The class has no DataContract attribute, so WCF serializes it by its
+    /// public members and ignores the DataMember attributes.
+    /// </summary>
+    public class JobStatistic
+    {
+        [DataMember]
+        [Key]
+        public Guid JobUuid { get; set; }
+
+        [DataMember]
+        public DateTime? JobCreatedDate { get; set; }
+
+        [DataMember]
+        public DateTime? JobFinishedDate { get; set; }
+
+        /// <summary>
+        /// Every stage date is nullable so a job that has not reached or finished a stage leaves it
+        /// empty.
+        /// </summary>
+        [DataMember]
+        public DateTime? DPStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? DPFinishedDate { get; set; }
+
+        [DataMember]
+        public DateTime? JPStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? JPFinishedDate { get; set; }
+
+        [DataMember]
+        public JobStatus JobStatus { get; set; }
+
+        [DataMember]
+        public CruncherStatus CruncherStatus { get; set; }
+
+        [DataMember]
+        public JobType JobType { get; set; }
+
+        [DataMember]
+        public PacIdentifier Pac { get; set; }
+
+        [DataMember]
+        public string JobName { get; set; }
+
+        [DataMember]
+        public string SerialNumber { get; set; }
+    }
+}

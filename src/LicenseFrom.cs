@@ -1,0 +1,16 @@
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// Source of a licence. None is zero and is the default.
+    /// </summary>
+    public enum LicenseFrom
+    {
+        None,
+
+        FNO,
+
+        FNP,
+
+        Dongle
+    }
+}

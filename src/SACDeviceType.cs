@@ -1,0 +1,14 @@
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    /// <summary>
+    /// Devices from the platform vendor are 0. The others take 1 to 4.
+    /// </summary>
+    public enum SACDeviceType
+    {
+        PRITATRODEVICE = 0,
+        NONPRITATRORADIO = 1,
+        CONSOLE = 2,
+        VOICEGATEWAY = 3,
+        DATAGATEWAY = 4
+    }
+}
