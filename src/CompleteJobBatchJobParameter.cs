@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using CommonLib.PortableFiles;
 using System.Security.Cryptography;
 using Pritatro.CommonCPS.Server.EntityModel;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Pritatro.TransportMode.EntityModel;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
 {

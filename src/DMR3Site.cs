@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity.Spatial;
 using System.Runtime.Serialization;
-using CommonLib.PortableFiles;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Pritatro.Common.Geo;
-using Pritatro.Common.Services;
-using Pritatro.Common.Network;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;

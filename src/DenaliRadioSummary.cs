@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
-using Pritatro.Common.Network;
 
 namespace Pritatro.CommonCPS.Server.EntityModel
 {

@@ -32,59 +32,59 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// </summary>
     public enum DeviceFieldType
     {
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         RadioAlias,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         BluetoothDUNSubscriberIP,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         BluetoothDUNPeerIP,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         BluetoothFriendlyName,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         OtarID,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         PeerIP,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         SubscriberIP,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         SubscriberPort,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         UserName,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         UserPIN,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         UserLoginUnitID,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         AskRequired,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         RadioId,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         CAI,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         FiveToneId,
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         AccessoryIP,
         /// <summary>
         /// From here the owner changes from Codeplug to Radio for several fields. The tag, not the
         /// position, decides where a field is stored.
         /// </summary>
-        [EntityBelonging(EntityType.Radio)]
+        [@EntityBelonging(EntityType.Radio)]
         ForeignIP,
-        [EntityBelonging(EntityType.Radio)] 
+        [@EntityBelonging(EntityType.Radio)] 
         SerialNumber,
-        [EntityBelonging(EntityType.Radio)] 
+        [@EntityBelonging(EntityType.Radio)] 
         DeviceID,
-        [EntityBelonging(EntityType.Radio)]
+        [@EntityBelonging(EntityType.Radio)]
         Comments,
         /// <summary>
         /// Tagged as Codeplug even though it is declared among Radio fields.
         /// </summary>
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         GroupDataJobId,
         /// <summary>
         /// Tagged as Radio.
         /// </summary>
-        [EntityBelonging(EntityType.Radio)]
+        [@EntityBelonging(EntityType.Radio)]
         UELogPath,
     }
 }

@@ -1,6 +1,5 @@
 using Pritatro.Common.LogUtility;
 using Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels;
-using Pritatro.CommonCPS.Server.EntityModel.Interfaces;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -9,7 +8,6 @@ using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration.Conventions;
 using System.Linq;
 using System.Runtime.Serialization;
-using Pritatro.CommonCPS.Server.EntityModel.DBNodeEntityModel.ImportObjects;
 using System.Globalization;
 
 namespace Pritatro.CommonCPS.Server.EntityModel       // Namespace for _DatabaseModel/Enterprise/EntityModel/EnterpriseModels.cs

@@ -183,22 +183,22 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// EntityBelonging marks whether a column ends up on the Radio or on the Codeplug record.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Radio)]
+        [@EntityBelonging(EntityType.Radio)]
         public string DeviceID { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Radio)]
+        [@EntityBelonging(EntityType.Radio)]
         public string SerialNumber { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Radio)]
+        [@EntityBelonging(EntityType.Radio)]
         public string Comments { get; set; }
 
         /// <summary>
         /// RadioAlias belongs to the Codeplug, not the Radio, even though it names the radio.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public string RadioAlias { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
@@ -241,39 +241,39 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class ImportAPXRadioFromCSVRequest : ImportRadioFromCSVRequest
     {
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Radio)]
+        [@EntityBelonging(EntityType.Radio)]
         public string ForeignIP { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public string BluetoothDUNSubscriberIP { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public string BluetoothDUNPeerIP { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public string BluetoothFriendlyName { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public int? OtarID { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public string PeerIP { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public string SubscriberIP { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public string UserLoginUnitID { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public string UserName { get; set; }
     }
 
@@ -285,27 +285,27 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// Matrix identity values are nullable, so a blank column leaves them unset.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public int? RadioId { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public int? CAI { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public string FiveToneId { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public string SubscriberIP { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public int? SubscriberPort { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Codeplug)]
+        [@EntityBelonging(EntityType.Codeplug)]
         public string AccessoryIP { get; set; }
 
         /// <summary>
@@ -323,11 +323,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class ImportPBBRadioFromCSVRequest : ImportRadioFromCSVRequest
     {
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Radio)]
+        [@EntityBelonging(EntityType.Radio)]
         public string IMEI { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Radio)]
+        [@EntityBelonging(EntityType.Radio)]
         public string ProductIdentifier { get; set; }
     }
 
@@ -340,11 +340,11 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class ImportConvergeRadioFromCSVRequest : ImportAPXRadioFromCSVRequest
     {
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Radio)]
+        [@EntityBelonging(EntityType.Radio)]
         public string IMEI { get; set; }
 
         [System.Runtime.Serialization.DataMemberAttribute]
-        [EntityBelonging(EntityType.Radio)]
+        [@EntityBelonging(EntityType.Radio)]
         public string ProductIdentifier { get; set; }
     }
 

@@ -1,7 +1,5 @@
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
-    using Pritatro.CommonCPS.Core.CommonLib.Validator;
-    using Pritatro.CommonCPS.Core.CommonLib.Model;
     using System;
     using System.Collections.Generic;
 
@@ -84,13 +82,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// Pairs the radio with its codeplug defaults for applying the MVO.
         /// </summary>
         [System.Runtime.Serialization.DataMember]
-        public KeyValuePair<Entity_Models.CSEntityModels.Radio, Codeplug> DefaultValues { get; set; }
+        public KeyValuePair<Radio, Codeplug> DefaultValues { get; set; }
 
         //Validate solution id
         [System.Runtime.Serialization.DataMember]
         public ValidateEntitySet ValidateEntitySets { get; set; }
 
-        public ApplyMVOBatchJobParameter(Guid batchJobContainerUuid, Guid radioUuid, KeyValuePair<Entity_Models.CSEntityModels.Radio, Codeplug> defaultValues, ValidateEntitySet validateSets)
+        public ApplyMVOBatchJobParameter(Guid batchJobContainerUuid, Guid radioUuid, KeyValuePair<Radio, Codeplug> defaultValues, ValidateEntitySet validateSets)
         {
             BatchJobContainerUuid = batchJobContainerUuid;
             RadioUuid = radioUuid;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using CommonLib.PortableFiles;
 using System.Security.Cryptography;
 
 namespace Pritatro.CommonCPS.Server.EntityModel

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using CommonLib.PortableFiles;
 using Pritatro.CommonCPS.Server.EntityModel;
 
 namespace Pritatro.CommonCPS.Server.EntityModel

@@ -1,4 +1,3 @@
-using Pritatro.Common.Network;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

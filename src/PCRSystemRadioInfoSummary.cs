@@ -4,7 +4,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Data.Common;
-    using System.Data.Common.CommandTrees;
     using System.Data.Entity;
     using System.Diagnostics.Tracing;
     using System.Runtime.Serialization;

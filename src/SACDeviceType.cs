@@ -1,7 +1,7 @@
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
-    /// Devices from the platform vendor are 0. The others take 1 to 4.
+    /// Devices from the platform vendor are 0. The others take 1 to 4; None (-1) is no device type.
     /// </summary>
     public enum SACDeviceType
     {
@@ -9,6 +9,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         NONPRITATRORADIO = 1,
         CONSOLE = 2,
         VOICEGATEWAY = 3,
-        DATAGATEWAY = 4
+        DATAGATEWAY = 4,
+        None = -1
     }
 }

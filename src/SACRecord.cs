@@ -1,6 +1,5 @@
 using System;
 
-using Pritatro.CommonCPS.Server.EntityModel.Helper;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Pritatro.CommonCPS.Server.EntityModel.Helper;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 

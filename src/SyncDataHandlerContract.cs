@@ -2,10 +2,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 {
     using System;
     using System.Collections.Generic;
-    using Pritatro.CommonCPS.Core.CommonLib.Validator;
     using System.Data.Entity.Spatial;
-    using Pritatro.CommonCPS.Core.CommonLib.Common;
-    using Pritatro.CommonCPS.Core.CommonLib.Model;
     using System.Collections;
 
 
@@ -25,7 +22,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// Radio Header for data sync, will provide necessory data to sync data.
         /// It is required when UdpateType = Update CP to Radio and Program
         /// </summary>
-        public Entity_Models.CSEntityModels.Radio Radio { get; set; }
+        public Radio Radio { get; set; }
 
         /// <summary>
         /// Object contains channel count and source entity types

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Pritatro.TransportMode.EntityModel;
 using System.Runtime.Serialization;
 
 namespace Pritatro.CommonCPS.Server.EntityModel

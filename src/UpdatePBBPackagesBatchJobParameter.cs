@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using CommonLib.PortableFiles;
 using System.Security.Cryptography;
 using Pritatro.CommonCPS.Server.EntityModel;
 

@@ -10,7 +10,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodeDataModels
     {
         public Guid MasterId { get; set; }
         public List<RelationshipMap> RelationshipChange { get; set; }
-        public List<DBNodes.DBUpdate> DBNodeChange { get; set; }
+        public List<DBUpdate> DBNodeChange { get; set; }
         public BLVersion ToVersion { get; set; }
     }
 }

@@ -12,10 +12,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodeDataModels
         /// </summary>
         public DBUpgradeRelatedSets()
         {
-            RelatedSets=new List<DBNodes.DBNode>();
+            RelatedSets=new List<DBNode>();
         }
         [DataMember]
-        public List<DBNodes.DBNode> RelatedSets { get; set; }
+        public List<DBNode> RelatedSets { get; set; }
         [DataMember]
         public SetRelationshipType RelatedType { get; set; }
     }

@@ -1,4 +1,3 @@
-using Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodes;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

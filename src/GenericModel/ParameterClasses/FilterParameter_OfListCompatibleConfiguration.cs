@@ -1,4 +1,3 @@
-using Pritatro.CommonCPS.Server.EntityModel.GenericModel.ICF;
 using System;
 using System.Collections.Generic;
 

@@ -1,0 +1,7 @@
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    public enum APXRadioType
+    {
+        None = 0
+    }
+}

@@ -1,0 +1,7 @@
+namespace Pritatro.CommonCPS.Server.EntityModel
+{
+    public enum AstroSystemType
+    {
+        None = 0
+    }
+}
