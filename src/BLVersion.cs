@@ -207,9 +207,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public override bool Equals(object obj)
         {
-            // A direct cast, so a non-BLVersion argument throws InvalidCastException rather than
-            // returning false.
-            BLVersion blver = (BLVersion)obj;
+            // Any other type, like null, is not equal.
+            BLVersion blver = obj as BLVersion;
             if (blver == null)
                 return false;
             if (this._releaseChar != blver._releaseChar)
@@ -265,9 +264,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             }
             catch (Exception ex)
             {
-                // Only the inner exception is wrapped, so for a null obj the
-                // NullReferenceException itself is lost.
-                throw new Exception("Compare exception", ex.InnerException);
+                // The caught exception is kept as the cause, e.g. the NullReferenceException for a
+                // null obj.
+                throw new Exception("Compare exception", ex);
             }
             return result;
         }
@@ -312,7 +311,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             }
             catch (Exception ex)
             {
-                throw new Exception("Compare exception", ex.InnerException);
+                throw new Exception("Compare exception", ex);
             }
             return result;
         }

@@ -23,8 +23,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public string ProductID { get; set; }
 
         /// <summary>
-        /// Sets JobType to ScheduleJob even though the job is read or write; derived restore jobs
-        /// keep that value too.
+        /// Sets JobType to ScheduleJob even though the job is read or write; a derived restore job
+        /// sets the type it is given.
         /// </summary>
         public AddReadWriteBatchJobParameter(string productID, Guid batchJobUuid, Nullable<Guid> rwJobContainerUuid, JobRequest jobRequest, ValidateEntitySet validateSet, ClientInfo clientInfo)
         {
@@ -58,14 +58,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     public class AddRestoreBatchJobParameter : AddReadWriteBatchJobParameter
     {
         /// <summary>
-        /// The jobType argument is never used, so JobType stays ScheduleJob as set by the base
-        /// constructor.
+        /// The jobType argument replaces the ScheduleJob that the base constructor sets.
         /// </summary>
         public AddRestoreBatchJobParameter(Guid batchJobContainerUuid, Nullable<Guid> rwJobContainerUuid, JobRequest jobRequest,
             Guid histroyCPUuid,
             ValidateEntitySet validateSet, ClientInfo clientInfo, JobType jobType)
             : base(batchJobContainerUuid, rwJobContainerUuid, jobRequest, validateSet, clientInfo)         {
             HistoryCPUuid = histroyCPUuid;
+            JobType = jobType;
         }
 
         public Guid HistoryCPUuid { get; set; }

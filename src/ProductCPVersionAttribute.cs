@@ -20,10 +20,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public string Version
         {
-            // The getter returns only the start version, so "R06.08-R07.00" reads back as
-            // "R06.08.00", not the range. A set value with no start ("-R07.00") makes the getter
-            // throw.
-            get { return this._productCPVersion.StartVersion.ToString(); }
+            // Reads back the range that was set, normalised: "R06.08-R07.00" gives
+            // "R06.08.00-R07.00.00".
+            get { return this._productCPVersion.CPVersionString; }
             set { this._productCPVersion.CPVersionString = value; }
         }
     }

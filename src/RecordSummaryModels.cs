@@ -304,9 +304,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
                    // 1970-01-02.
                    if (double.TryParse(programHistoryItem.LastProgramDateTime, out timestampValue))
                    {
-                       // This DateTime has Kind Unspecified, so ToUniversalTime treats it as local
-                       // time and shifts it by the server's offset.
-                       var date = new DateTime(1970, 01, 01);
+                       // The epoch is UTC, so ToUniversalTime leaves it as it is on any server.
+                       var date = new DateTime(1970, 01, 01, 0, 0, 0, DateTimeKind.Utc);
                        var timeSpan = TimeSpan.FromMilliseconds(timestampValue);
                        {
                            var CPDateTime = date.Add(timeSpan);
