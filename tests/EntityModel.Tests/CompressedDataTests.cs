@@ -64,9 +64,7 @@ namespace EntityModel.Tests
             {
                 using (var deflated = new DeflateStream(ms, CompressionMode.Compress, true))
                 {
-#pragma warning disable SYSLIB0011
                     new BinaryFormatter().Serialize(deflated, old);
-#pragma warning restore SYSLIB0011
                 }
                 bytes = ms.ToArray();
             }
