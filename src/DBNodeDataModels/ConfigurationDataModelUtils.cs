@@ -6,6 +6,9 @@ using System.Xml;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization.Formatters;
 using System.Globalization;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 
 
 
@@ -127,7 +130,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels
             {
                 using (DeflateStream deflated = new DeflateStream(ms, CompressionMode.Decompress))
                 {
-                    Object obj = new BinaryFormatter().Deserialize(deflated);
+                    Object obj = new BinaryFormatter { Binder = new ExpectedTypesBinder(typeof(T)) }.Deserialize(deflated);
                     if (obj is T)
                     {
                         return (T)obj;
@@ -141,5 +144,49 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels
             }
         }
 
+        /// <summary>
+        /// Lets old data name only the types that T is built of: T, its serialized fields, generic
+        /// arguments, element types and KnownTypes, and the framework's comparers for them. Any
+        /// other type is refused before it is created.
+        /// </summary>
+        private sealed class ExpectedTypesBinder : SerializationBinder
+        {
+            private readonly HashSet<Type> expected = new HashSet<Type>();
+
+            public ExpectedTypesBinder(Type root)
+            {
+                Add(root);
+            }
+
+            private void Add(Type type)
+            {
+                if (type == null || !expected.Add(type))
+                    return;
+                Add(type.GetElementType());
+                Add(type.BaseType);
+                foreach (Type argument in type.GetGenericArguments())
+                    Add(argument);
+                if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Dictionary<,>))
+                    Add(typeof(KeyValuePair<,>).MakeGenericType(type.GetGenericArguments()));
+                foreach (KnownTypeAttribute known in type.GetCustomAttributes(typeof(KnownTypeAttribute), true))
+                    Add(known.Type);
+                if (type.IsSerializable)
+                    foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        if (!field.IsNotSerialized)
+                            Add(field.FieldType);
+            }
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName, false);
+                if (type != null && (expected.Contains(type) || (type.Assembly == typeof(object).Assembly
+                    && expected.Any(e => e.IsInterface && e.IsGenericType && e.IsAssignableFrom(type)))))
+                {
+                    return type;
+                }
+                throw new SerializationException(string.Format(CultureInfo.InvariantCulture,
+                    "The type {0} is not expected in the data", typeName));
+            }
+        }
     }
 }

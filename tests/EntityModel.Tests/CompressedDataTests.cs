@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels;
@@ -55,24 +56,32 @@ namespace EntityModel.Tests
             Assert.IsType<Dictionary<Guid, APXRadioSystem>>(copy.OSyncDataSource.BLLSyncData[SyncDataTypes.RadioSystems]);
         }
 
-        [Fact]
-        public void OldBinaryFormatterBytesAreStillRead()
+        static byte[] OldBytes(object old)
         {
-            var old = new List<PCRSiteSelectionItem> { new PCRSiteSelectionItem { DMR3SiteUUID = "legacy", IsSelected = true } };
-            byte[] bytes;
             using (var ms = new MemoryStream())
             {
                 using (var deflated = new DeflateStream(ms, CompressionMode.Compress, true))
                 {
                     new BinaryFormatter().Serialize(deflated, old);
                 }
-                bytes = ms.ToArray();
+                return ms.ToArray();
             }
+        }
+
+        [Fact]
+        public void OldBinaryFormatterBytesAreStillRead()
+        {
+            byte[] bytes = OldBytes(new List<PCRSiteSelectionItem> { new PCRSiteSelectionItem { DMR3SiteUUID = "legacy", IsSelected = true } });
+            var source = new SyncDataSourceOfConfiguration { BLLSyncData = new Dictionary<SyncDataTypes, object> { { SyncDataTypes.FNE, new Dictionary<Guid, List<string>> { { Guid.Empty, new List<string> { "a" } } } } }, OptionList = new Dictionary<int, int> { { 5, 1 } } };
 
             var read = ConfigurationDataModelUtils.DeserializeAndUnzip<List<PCRSiteSelectionItem>>(bytes);
+            var readSource = ConfigurationDataModelUtils.DeserializeAndUnzip<SyncDataSourceOfConfiguration>(OldBytes(source));
 
             Assert.Equal("legacy", Assert.Single(read).DMR3SiteUUID);
-            Assert.ThrowsAny<Exception>(() => ConfigurationDataModelUtils.DeserializeAndUnzip<QueryNode>(bytes));
+            Assert.Equal(1, readSource.OptionList[5]);
+            Assert.Equal("a", ((Dictionary<Guid, List<string>>)readSource.BLLSyncData[SyncDataTypes.FNE])[Guid.Empty][0]);
+            // A type that QueryNode is not built of is refused before it is created.
+            Assert.Throws<SerializationException>(() => ConfigurationDataModelUtils.DeserializeAndUnzip<QueryNode>(bytes));
         }
     }
 }
