@@ -49,8 +49,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         }
 
         /// <summary>
-        /// The item goes into both the flat list and the per-type index before the rule check, so a
-        /// throw from the check leaves the item already added in both.
+        /// The item goes into both the flat list and the per-type index before the rule check; a
+        /// throw from the check takes it out of both again.
         /// </summary>
         public void AddFieldItem(SyncDataTypes syncDataType, SyncData_FieldItem syncData_FieldItem)
         {
@@ -60,7 +60,18 @@ namespace Pritatro.CommonCPS.Server.EntityModel
                 this._SyncFieldsAndValue[syncDataType] = new List<SyncData_FieldItem>();
             }
             this._SyncFieldsAndValue[syncDataType].Add(syncData_FieldItem);
-            this.CheckRuleOfSyncRecord();
+            try
+            {
+                this.CheckRuleOfSyncRecord();
+            }
+            catch (NotSupportedException)
+            {
+                this.FieldsAndValue.RemoveAt(this.FieldsAndValue.Count - 1);
+                this._SyncFieldsAndValue[syncDataType].RemoveAt(this._SyncFieldsAndValue[syncDataType].Count - 1);
+                if (this._SyncFieldsAndValue[syncDataType].Count == 0)
+                    this._SyncFieldsAndValue.Remove(syncDataType);
+                throw;
+            }
         }
 
         /// <summary>
@@ -124,6 +135,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         {
             IsFNERecSet = false;
             FieldsAndValue = new List<SyncData_FieldItem>();
+            _SyncDataReferChildUuids = new List<Guid>();
+            _SyncFieldsAndValue = new Dictionary<SyncDataTypes, List<SyncData_FieldItem>>();
+        }
+
+        /// <summary>
+        /// Data contract deserialization runs no constructor, so the collections that are not
+        /// DataMembers are created empty here.
+        /// </summary>
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
             _SyncDataReferChildUuids = new List<Guid>();
             _SyncFieldsAndValue = new Dictionary<SyncDataTypes, List<SyncData_FieldItem>>();
         }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization;
 using Pritatro.CommonCPS.Server.EntityModel;
 using Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodeDataModels;
 using Xunit;
@@ -26,6 +28,18 @@ namespace EntityModel.Tests
             Assert.Equal(new[] { child }, record.Get_SyncDataReferChildUuids());
             record.Get_SyncDataReferChildUuids().Add(Guid.NewGuid());
             Assert.Single(record.Get_SyncDataReferChildUuids());
+
+            // Across the wire the record keeps its fields, and its index and children start empty.
+            var serializer = new DataContractSerializer(typeof(SyncData));
+            var stream = new MemoryStream();
+            serializer.WriteObject(stream, data);
+            stream.Position = 0;
+            SyncData_Record received = ((SyncData)serializer.ReadObject(stream)).ModifiedRecords[0];
+            Assert.Equal(2, received.FieldsAndValue.Count);
+            Assert.Empty(received.Get_SyncDataReferChildUuids());
+            received.AddFieldItem(SyncDataTypes.FNE, new SyncData_FieldItem("Site", 1));
+            received.Add_SyncDataReferChildUuids(child);
+            Assert.Single(received.Get_SyncFieldsAndValue()[SyncDataTypes.FNE]);
         }
 
         [Fact]
@@ -35,7 +49,7 @@ namespace EntityModel.Tests
             entry.Add_SyncDataReferChildUuids(Guid.NewGuid());
             entry.AddFieldItem(SyncDataTypes.RadioProperties, new SyncData_FieldItem("A", 1));
             Assert.Throws<NotSupportedException>(() => entry.AddFieldItem(SyncDataTypes.CodeplugProperties, new SyncData_FieldItem("B", 2)));
-            Assert.Equal(2, entry.FieldsAndValue.Count);
+            Assert.Single(entry.FieldsAndValue);
 
             var plain = new SyncData_Record();
             plain.AddFieldItem(SyncDataTypes.RadioProperties, new SyncData_FieldItem("A", 1));
