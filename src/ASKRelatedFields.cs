@@ -38,6 +38,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// <summary>
         /// WriteProtect
         /// </summary>
+        [DataMember]
         public bool WriteProtect { get; set; }
     }
     

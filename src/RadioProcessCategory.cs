@@ -8,14 +8,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel
     /// <summary>
     /// No value is given after OnlyRadio, so OnlyArchive is 1 and PbaAndArchive is 2.
     /// </summary>
-    [DataContract(IsReference = true)]
+    [DataContract]
     [Serializable]
     public enum RadioProcessCategory
     {
+        [EnumMember]
         OnlyRadio = 0,
 
+        [EnumMember]
         OnlyArchive,
 
+        [EnumMember]
         PbaAndArchive,
     }
 }

@@ -63,6 +63,10 @@ namespace EntityModel.Tests
             Assert.Equal(packages.ConvertAll(p => p.GetType()), RoundTrip(packages).ConvertAll(p => p.GetType()));
             Assert.Equal(parameters.ConvertAll(p => p.GetType()), RoundTrip(parameters).ConvertAll(p => p.GetType()));
             Assert.Equal(CruncherStatus.NONE, RoundTrip(parameters)[1].Job.CruncherStatus);
+            var upgrade = new APXRadioUpgradeRequest { ASKRelatedFields = new ASKRelatedFields { ASKRequired = true, WriteProtect = true } };
+            Assert.True(RoundTrip(upgrade).ASKRelatedFields.WriteProtect);
+            var migration = new MigrationRadioTemplateInfo { RadioProcessCategory = RadioProcessCategory.PbaAndArchive };
+            Assert.Equal(RadioProcessCategory.PbaAndArchive, RoundTrip(migration).RadioProcessCategory);
         }
 
         [Fact]
