@@ -3,8 +3,7 @@ using System;
 namespace Pritatro.CommonCPS.Server.EntityModel
 {
     /// <summary>
-    /// Flags enum with hex literals. Use the member names rather than decimal numbers read from the
-    /// literals.
+    /// Flags enum: each language is one bit, so languages combine and are tested apart.
     /// </summary>
     [Flags]
     public enum PCRLanguageType
@@ -13,10 +12,10 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         es_CO  = 0x00002,
         es_ES  = 0x00004,
         fr_FR  = 0x00008,
-        it_IT  = 0x00016,
-        pl_PL  = 0x00032,
-        pt_BR  = 0x00064,
-        ru_RU  = 0x00128,
-        zh_CN  = 598
+        it_IT  = 0x00010,
+        pl_PL  = 0x00020,
+        pt_BR  = 0x00040,
+        ru_RU  = 0x00080,
+        zh_CN  = 0x00100
     }
 }

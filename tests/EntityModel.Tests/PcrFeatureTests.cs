@@ -18,6 +18,7 @@ namespace EntityModel.Tests
             Assert.Equal(new[] { PCR_CFSFeatureCode.CFS_RAS }, PCR_CFSFeatureCode.CFS_RAS.GetCombinedFeatures());
             Assert.Equal(new List<int> { 200, 201, 202, 203, 204, 205, 206 }, PCR_CFSFeatureCodeExtensions.CapacityMaxFeatures);
             Assert.Throws<KeyNotFoundException>(() => ((PCR_CFSFeatureCode)77).IsAppFeature());
+            Assert.False((PCRLanguageType.it_IT | PCRLanguageType.zh_CN).HasFlag(PCRLanguageType.es_ES | PCRLanguageType.es_CO));
         }
 
         [Fact]
