@@ -117,9 +117,9 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             if (obj is IRecordSummary)
             {
                 IRecordSummary target = obj as IRecordSummary;
-                // Equality is hash match plus SetName match, not a UUID comparison; distinct UUIDs
-                // whose string hashes collide and share a SetName compare equal.
-                return target != null && target.GetHashCode() == this.GetHashCode() && target.SetName == this.SetName;
+                // Equality is hash match plus UUID and SetName match, so distinct UUIDs whose string
+                // hashes collide stay apart.
+                return target != null && target.GetHashCode() == this.GetHashCode() && target.UUID == this.UUID && target.SetName == this.SetName;
             }
             return false;
         }

@@ -21,7 +21,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel {
         {
             var Match = List_Desicription_Of_FieldsTierout.Where(item => 
             {
-                return item.UIPropertyName == UIPropertyName;
+                return item.UIPropertyName == UIPropertyName && (BLRecSetName == null || item.BLRecSetName == BLRecSetName);
             } );
 
             if(Match.Count() != 1)
