@@ -55,22 +55,22 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         {
             // XmlSerializer uses the runtime type, so a derived QueryNode is written under its own
             // element name; ToObject reads back only QueryNode and may not accept that output.
-            XmlSerializer x = new XmlSerializer(node.GetType());
+            XmlSerializer xmlSerializer = new XmlSerializer(node.GetType());
             using (StringWriter writer = new StringWriter(CultureInfo.InvariantCulture))
             {
-                x.Serialize(writer, node);
+                xmlSerializer.Serialize(writer, node);
                 return writer.ToString();
             }
         }
 
         public static QueryNode ToObject(this string xml)
         {
-            XmlSerializer x = new XmlSerializer(typeof(QueryNode));
+            XmlSerializer xmlSerializer = new XmlSerializer(typeof(QueryNode));
             using (StringReader reader = new StringReader(xml))
             {
                 // The "as" cast gives null instead of throwing when the root deserializes to
                 // something other than a QueryNode.
-                return x.Deserialize(reader) as QueryNode;
+                return xmlSerializer.Deserialize(reader) as QueryNode;
             }
         }
 

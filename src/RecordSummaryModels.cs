@@ -201,7 +201,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// skips it as a private field.
         /// </summary>
         [NonSerialized]
-        private System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(AstroASKProgrammingHistory));
+        private System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(AstroASKProgrammingHistory));
 
         public AstroASKProgrammingHistory()
         {
@@ -232,7 +232,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
                         // formed before XmlSerializer sees it.
                         using (System.Xml.XmlNodeReader xmlRead = new System.Xml.XmlNodeReader(doc.DocumentElement))
                         {
-                            var beFetched = (AstroASKProgrammingHistory)x.Deserialize(xmlRead);
+                            var beFetched = (AstroASKProgrammingHistory)xmlSerializer.Deserialize(xmlRead);
                             this.Version = beFetched.Version;
                             this.Recset = beFetched.Recset;
                         }
@@ -266,7 +266,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
                     // Empty prefix and namespace stop the xsi and xsd declarations from being
                     // written on the root element.
                     ns.Add("", "");
-                    x.Serialize(ms, this, ns);
+                    xmlSerializer.Serialize(ms, this, ns);
                     // The bytes come from the serializer's own encoding and may begin with a UTF-8
                     // byte order mark, which ends up in the returned string.
                     returnStr = System.Text.Encoding.UTF8.GetString(ms.ToArray());
@@ -343,7 +343,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         public System.Collections.ObjectModel.Collection<Astro25DataGroupID> Recset { get; set; }
 
         [NonSerialized]
-        private System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(AstroDataProfTrunkingGroupgIDs));
+        private System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(AstroDataProfTrunkingGroupgIDs));
 
         public AstroDataProfTrunkingGroupgIDs()
         {
@@ -369,7 +369,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
                         doc.Load(stream);
                         using (System.Xml.XmlNodeReader xmlRead = new System.Xml.XmlNodeReader(doc.DocumentElement))
                         {
-                            var beFetched = (AstroDataProfTrunkingGroupgIDs)x.Deserialize(xmlRead);
+                            var beFetched = (AstroDataProfTrunkingGroupgIDs)xmlSerializer.Deserialize(xmlRead);
                             this.Version = beFetched.Version;
                             this.Recset = beFetched.Recset;
                         }
@@ -397,7 +397,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
                 {
                     System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
                     ns.Add("", "");
-                    x.Serialize(ms, this, ns);
+                    xmlSerializer.Serialize(ms, this, ns);
                     returnStr = System.Text.Encoding.UTF8.GetString(ms.ToArray());
                     ms.Close();
                 }

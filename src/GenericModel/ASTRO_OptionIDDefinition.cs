@@ -38,13 +38,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel
         public ASTRO_OptionIDDefinition(string String_OptionID)
         {
 
-            ASTRO_OptionIDs eredOptionID;
-            if (!Enum.TryParse<ASTRO_OptionIDs>(String_OptionID, out eredOptionID))
+            ASTRO_OptionIDs parsedOptionID;
+            if (!Enum.TryParse<ASTRO_OptionIDs>(String_OptionID, out parsedOptionID))
             {
                 throw new ArgumentException(string.Format(CultureInfo.InvariantCulture,
                     "Cannot parse Enum {0} from String_OptionID {1}", "ASTRO_OptionIDs", String_OptionID));
             }
-            this.OptionID = eredOptionID;
+            this.OptionID = parsedOptionID;
         }
 
         public override string ResourceID

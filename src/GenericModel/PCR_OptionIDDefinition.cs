@@ -33,13 +33,13 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel
         public PCR_OptionIDDefinition(string String_OptionID)
         {
 
-            PCR_CFSFeatureCode eredOptionID;
-            if (!Enum.TryParse<PCR_CFSFeatureCode>(String_OptionID, out eredOptionID))
+            PCR_CFSFeatureCode parsedOptionID;
+            if (!Enum.TryParse<PCR_CFSFeatureCode>(String_OptionID, out parsedOptionID))
             {
                 throw new ArgumentException(string.Format(CultureInfo.InvariantCulture,
                     "Cannot parse Enum {0} from String_OptionID {1}", "PCR_CFSFeatureCode", String_OptionID));
             }
-            this.OptionID = eredOptionID;
+            this.OptionID = parsedOptionID;
         }
 
         /// <summary>
