@@ -16,8 +16,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// </summary>
         public virtual object Clone()
         {
-            object obj = this.MemberwiseClone();
-            return  obj;
+            return this.MemberwiseClone();
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
                 {
                     sqlCmd.Parameters.Add("@Uuid", SqlDbType.UniqueIdentifier).Value = target.Uuid;
                     sqlCmd.Parameters.Add("@ChangedDataBytes", SqlDbType.Binary).Value = target.ChangedDataBytes;
-                    result = (int)sqlCmd.ExecuteNonQuery();
+                    result = sqlCmd.ExecuteNonQuery();
                 }
 
             }

@@ -27,7 +27,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             using (SqlCommand sqlCmd =
                         new SqlCommand(query, sqlConnect))
             {
-                result = (int)sqlCmd.ExecuteNonQuery();
+                result = sqlCmd.ExecuteNonQuery();
             }
             return result;
         }

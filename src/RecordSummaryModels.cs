@@ -205,7 +205,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public AstroASKProgrammingHistory()
         {
-            Version = (Int32)1;
+            Version = 1;
             Recset = new
              System.Collections.ObjectModel.Collection<ASKProgrammingHistoryItem>();
         }
@@ -249,7 +249,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             }
             else
             {
-                Version = (Int32)1;
+                Version = 1;
                 Recset = new System.Collections.ObjectModel.Collection<ASKProgrammingHistoryItem>();
             }
         }
@@ -347,7 +347,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
 
         public AstroDataProfTrunkingGroupgIDs()
         {
-            Version = (Int32)1;
+            Version = 1;
             Recset = new
              System.Collections.ObjectModel.Collection<Astro25DataGroupID>();
         }
@@ -382,7 +382,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             }
             else
             {
-                Version = (Int32)1;
+                Version = 1;
                 Recset = new System.Collections.ObjectModel.Collection<Astro25DataGroupID>();
             }
         }

@@ -39,7 +39,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
             this.CallAlert = sac.CallAlert;
             this.GroupDataCall = sac.GroupDataCall;
             this.GroupVoiceCall = sac.GroupVoiceCall;
-            this.IndividualDataCall = sac.IndividualDataCall; ;
+            this.IndividualDataCall = sac.IndividualDataCall;
             this.IndividualVoiceCall = sac.IndividualVoiceCall;
             this.InitiateStunRevive = sac.InitiateStunRevive;
             this.MultiSiteAllCall =  sac.MultiSiteAllCall;

@@ -49,15 +49,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels
                     using (XmlDictionaryWriter writer =
                         XmlDictionaryWriter.CreateBinaryWriter(new BufferedStream(deflated)))
                     {
-                        System.Collections.Generic.List<Type> knownTypes = new System.Collections.Generic.List<Type>();
-                        foreach (var att in instance.GetType().GetCustomAttributes(typeof(KnownTypeAttribute), true))
-                        {
-                            if (att is KnownTypeAttribute)
-                            {
-                                knownTypes.Add((att as KnownTypeAttribute).Type);
-                            }
-                        }
-
                         DataContractSerializer ser = new DataContractSerializer(typeof(T));
 
                         ser.WriteObject(writer, instance);

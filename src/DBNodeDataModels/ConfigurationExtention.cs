@@ -138,7 +138,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels
                     values(@Uuid,@VersionStamp,@CacheVersionStamp,@ModifiedDate,@SyncDataSource,@HOptionVersionStamp,@SyncDataVersionStamp)
                 ";
 
-                ConfigurationExtention extention = target as ConfigurationExtention;
 
                 using (SqlCommand command = new SqlCommand(sql, sqlConnect))
                 {
@@ -150,14 +149,14 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels
                     command.Parameters.Add("@HOptionVersionStamp", SqlDbType.BigInt);
                     command.Parameters.Add("@SyncDataVersionStamp", SqlDbType.BigInt);
 
-                    command.Parameters["@Uuid"].Value = extention.ConfigurationUuid;
-                    command.Parameters["@VersionStamp"].Value = extention.VersionStamp;
-                    command.Parameters["@CacheVersionStamp"].Value = extention.CacheVersionStamp;
-                    command.Parameters["@HOptionVersionStamp"].Value = extention.HOptionVersionStamp;
-                    command.Parameters["@SyncDataVersionStamp"].Value = extention.SyncDataVersionStamp;
+                    command.Parameters["@Uuid"].Value = target.ConfigurationUuid;
+                    command.Parameters["@VersionStamp"].Value = target.VersionStamp;
+                    command.Parameters["@CacheVersionStamp"].Value = target.CacheVersionStamp;
+                    command.Parameters["@HOptionVersionStamp"].Value = target.HOptionVersionStamp;
+                    command.Parameters["@SyncDataVersionStamp"].Value = target.SyncDataVersionStamp;
 
 
-                    command.Parameters["@SyncDataSource"].Value = extention.SyncDataSource != null ? (object)extention.SyncDataSource : DBNull.Value;
+                    command.Parameters["@SyncDataSource"].Value = target.SyncDataSource != null ? (object)target.SyncDataSource : DBNull.Value;
                     command.Parameters["@ModifiedDate"].Value = DateTime.UtcNow;
 
                     return command.ExecuteNonQuery();
@@ -188,18 +187,17 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels
                     where ConfigurationUuid=@Uuid
                 ";
 
-                var extention = target as ConfigurationExtention;
 
                 using (SqlCommand command = new SqlCommand(sql, sqlConnect))
                 {
                     command.Parameters.Add("@SyncDataSource", SqlDbType.VarBinary).Value =
-                        extention.SyncDataSource != null ? (object)extention.SyncDataSource : DBNull.Value;
-                    command.Parameters.Add("@Uuid", SqlDbType.UniqueIdentifier).Value = extention.ConfigurationUuid;
-                    command.Parameters.Add("@VersionStamp", SqlDbType.BigInt).Value = extention.VersionStamp;
-                    command.Parameters.Add("@CacheVersionStamp", SqlDbType.BigInt).Value = extention.CacheVersionStamp;
+                        target.SyncDataSource != null ? (object)target.SyncDataSource : DBNull.Value;
+                    command.Parameters.Add("@Uuid", SqlDbType.UniqueIdentifier).Value = target.ConfigurationUuid;
+                    command.Parameters.Add("@VersionStamp", SqlDbType.BigInt).Value = target.VersionStamp;
+                    command.Parameters.Add("@CacheVersionStamp", SqlDbType.BigInt).Value = target.CacheVersionStamp;
                     command.Parameters.Add("@ModifiedDate", SqlDbType.DateTime2).Value = DateTime.UtcNow;
-                    command.Parameters.Add("@HOptionVersionStamp", SqlDbType.BigInt).Value = extention.HOptionVersionStamp;
-                    command.Parameters.Add("@SyncDataVersionStamp", SqlDbType.BigInt).Value = extention.SyncDataVersionStamp;
+                    command.Parameters.Add("@HOptionVersionStamp", SqlDbType.BigInt).Value = target.HOptionVersionStamp;
+                    command.Parameters.Add("@SyncDataVersionStamp", SqlDbType.BigInt).Value = target.SyncDataVersionStamp;
 
 
                     return command.ExecuteNonQuery();
@@ -229,16 +227,15 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels
                     where ConfigurationUuid=@Uuid
                 ";
 
-                ConfigurationExtention extention = target as ConfigurationExtention;
 
 
                 using (SqlCommand command = new SqlCommand(sql, sqlConnect))
                 {
-                    command.Parameters.Add("@Uuid", SqlDbType.UniqueIdentifier).Value = extention.ConfigurationUuid;
-                    command.Parameters.Add("@VersionStamp", SqlDbType.BigInt).Value = extention.VersionStamp;
-                    command.Parameters.Add("@CacheVersionStamp", SqlDbType.BigInt).Value = extention.CacheVersionStamp;
-                    command.Parameters.Add("@HOptionVersionStamp", SqlDbType.BigInt).Value = extention.HOptionVersionStamp;
-                    command.Parameters.Add("@SyncDataVersionStamp", SqlDbType.BigInt).Value = extention.SyncDataVersionStamp;
+                    command.Parameters.Add("@Uuid", SqlDbType.UniqueIdentifier).Value = target.ConfigurationUuid;
+                    command.Parameters.Add("@VersionStamp", SqlDbType.BigInt).Value = target.VersionStamp;
+                    command.Parameters.Add("@CacheVersionStamp", SqlDbType.BigInt).Value = target.CacheVersionStamp;
+                    command.Parameters.Add("@HOptionVersionStamp", SqlDbType.BigInt).Value = target.HOptionVersionStamp;
+                    command.Parameters.Add("@SyncDataVersionStamp", SqlDbType.BigInt).Value = target.SyncDataVersionStamp;
                     command.Parameters.Add("@ModifiedDate", SqlDbType.DateTime2).Value = DateTime.UtcNow;
 
                     return command.ExecuteNonQuery();
