@@ -320,6 +320,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         /// Reference value that ProductCPVersionSection.IsMatch uses to treat a version of 00.00.00
         /// as unknown.
         /// </summary>
-        public static BLVersion DefaultBLVersion = new BLVersion("00.00.00");
+        public static BLVersion DefaultBLVersion = new BLVersion(DefaultCPVersion);
     }
 }

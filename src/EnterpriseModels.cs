@@ -10,7 +10,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Globalization;
 
-namespace Pritatro.CommonCPS.Server.EntityModel       // Namespace for _DatabaseModel/Enterprise/EntityModel/EnterpriseModels.cs
+namespace Pritatro.CommonCPS.Server.EntityModel
 {
 	public class PcrFeatureDetail
 	{

@@ -179,7 +179,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         [DataMember]
         public override string RecordType
         {
-            get { return "Configs"; }
+            get { return RecordTypeConst.Configuration; }
 
             // The setter has to exist so serializers can write the member back without failing.
             set
@@ -305,7 +305,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel
                    if (double.TryParse(programHistoryItem.LastProgramDateTime, out timestampValue))
                    {
                        // The epoch is UTC, so ToUniversalTime leaves it as it is on any server.
-                       var date = new DateTime(1970, 01, 01, 0, 0, 0, DateTimeKind.Utc);
+                       var date = DateTime.UnixEpoch;
                        var timeSpan = TimeSpan.FromMilliseconds(timestampValue);
                        {
                            var CPDateTime = date.Add(timeSpan);

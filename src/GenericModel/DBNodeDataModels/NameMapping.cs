@@ -72,7 +72,7 @@ namespace Pritatro.CommonCPS.Server.EntityModel.GenericModel.DBNodeDataModels
             else
             {
                 rst = new FieldInfo { BLLFieldName = FieldName, RMFieldName = FieldName, IsNeedToEncrypt = false };
-                if (!SetType.Equals("Configs", StringComparison.OrdinalIgnoreCase))
+                if (!SetType.Equals(RecordTypeConst.Configuration, StringComparison.OrdinalIgnoreCase))
                 {
                     string missField = string.Format(CultureInfo.InvariantCulture, "Set type:{0},rm Field Name:{1}", SetType, FieldName);
                     LogManager.GetLogger("Info_Logger").UserOperation("set map cannot be found! " + missField);
