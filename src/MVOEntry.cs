@@ -68,31 +68,31 @@ namespace Pritatro.CommonCPS.Server.EntityModel
         {
             if (source is ASTROMVOEntry)
             {
-                ASTROMVOEntry ssource = source as ASTROMVOEntry;
-                ASTROMVOEntry starget = target as ASTROMVOEntry;
-                return ssource.FlashCode == starget.FlashCode
-                    && ssource.ModelNumber == starget.ModelNumber
-                    && ssource.Version == starget.Version
-                    && ssource.ProductIdentifier == starget.ProductIdentifier
-                    && ((ssource.Options == null && starget.Options == null) ||
-                        (ssource.Options != null && starget.Options != null && ssource.Options.Count() == starget.Options.Count())
+                ASTROMVOEntry astroSource = source as ASTROMVOEntry;
+                ASTROMVOEntry astroTarget = target as ASTROMVOEntry;
+                return astroSource.FlashCode == astroTarget.FlashCode
+                    && astroSource.ModelNumber == astroTarget.ModelNumber
+                    && astroSource.Version == astroTarget.Version
+                    && astroSource.ProductIdentifier == astroTarget.ProductIdentifier
+                    && ((astroSource.Options == null && astroTarget.Options == null) ||
+                        (astroSource.Options != null && astroTarget.Options != null && astroSource.Options.Count() == astroTarget.Options.Count())
                        );
             }
             else
             {
-                PCRMVOEntry mssource = source as PCRMVOEntry;
-                PCRMVOEntry mstarget = target as PCRMVOEntry;
-                if (mssource.ModelNumber == mstarget.ModelNumber
-                 && mssource.Version == mstarget.Version
-                 && mssource.ProductIdentifier == mstarget.ProductIdentifier
-                 && mssource.FlashSize == mstarget.FlashSize
-                 && ((mssource.Options == null && mstarget.Options == null) ||
-                        (mssource.Options != null && mstarget.Options != null && mssource.Options.Count() == mstarget.Options.Count())
+                PCRMVOEntry pcrSource = source as PCRMVOEntry;
+                PCRMVOEntry pcrTarget = target as PCRMVOEntry;
+                if (pcrSource.ModelNumber == pcrTarget.ModelNumber
+                 && pcrSource.Version == pcrTarget.Version
+                 && pcrSource.ProductIdentifier == pcrTarget.ProductIdentifier
+                 && pcrSource.FlashSize == pcrTarget.FlashSize
+                 && ((pcrSource.Options == null && pcrTarget.Options == null) ||
+                        (pcrSource.Options != null && pcrTarget.Options != null && pcrSource.Options.Count() == pcrTarget.Options.Count())
                     )
                 )
                 {
-                    return (mssource.AppOptions == null && mstarget.AppOptions == null) ||
-                         (mssource.AppOptions != null && mstarget.AppOptions != null && mssource.AppOptions.Count() == mstarget.AppOptions.Count());
+                    return (pcrSource.AppOptions == null && pcrTarget.AppOptions == null) ||
+                         (pcrSource.AppOptions != null && pcrTarget.AppOptions != null && pcrSource.AppOptions.Count() == pcrTarget.AppOptions.Count());
                 }
                 return false;
             }
