@@ -80,10 +80,8 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels
 
                         using (XmlDictionaryReader reader = XmlDictionaryReader.CreateBinaryReader(new BufferedStream(deflated), quota))
                         {
-                            System.Type t = typeof(T);
-
                             System.Collections.Generic.List<Type> knownTypes = new System.Collections.Generic.List<Type>();
-                            foreach (var att in t.GetCustomAttributes(typeof(KnownTypeAttribute), true))
+                            foreach (var att in typeof(T).GetCustomAttributes(typeof(KnownTypeAttribute), true))
                             {
                                 if (att is KnownTypeAttribute)
                                 {
