@@ -138,7 +138,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels
                     values(@Uuid,@VersionStamp,@CacheVersionStamp,@ModifiedDate,@SyncDataSource,@HOptionVersionStamp,@SyncDataVersionStamp)
                 ";
 
-
                 using (SqlCommand command = new SqlCommand(sql, sqlConnect))
                 {
                     command.Parameters.Add("@SyncDataSource", SqlDbType.VarBinary);
@@ -187,7 +186,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels
                     where ConfigurationUuid=@Uuid
                 ";
 
-
                 using (SqlCommand command = new SqlCommand(sql, sqlConnect))
                 {
                     command.Parameters.Add("@SyncDataSource", SqlDbType.VarBinary).Value =
@@ -226,7 +224,6 @@ namespace Pritatro.CommonCPS.Server.EntityModel.DBNodeDataModels
                         ModifiedDate=@ModifiedDate
                     where ConfigurationUuid=@Uuid
                 ";
-
 
 
                 using (SqlCommand command = new SqlCommand(sql, sqlConnect))
